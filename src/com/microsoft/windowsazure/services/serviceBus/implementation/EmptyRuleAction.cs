@@ -1,0 +1,6 @@
+namespace com.microsoft.windowsazure.services.serviceBus.implementation
+{
+	public class EmptyRuleAction : RuleAction
+	{
+	}
+}

@@ -13,11 +13,11 @@ namespace org.quadenex.jargon.core.protovalues
 		public static ErrorEnum MESSAGE_TOO_LONG;
 
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private int i;
+		private int code;
 
-		private ErrorEnum(string name, int ordinal, int i) : base(name, ordinal)
+		private ErrorEnum(string name, int ordinal, int code) : base(name, ordinal)
 		{
-			this.i = i;
+			this.code = code;
 		}
 
 		static ErrorEnum()
@@ -33,11 +33,11 @@ namespace org.quadenex.jargon.core.protovalues
 		}
 
 		/// <summary>
-		/// Returns the numeric protocol code held in i for this error entry.
+		/// Returns the numeric protocol code held in code for this error entry.
 		/// </summary>
 		public int getInt()
 		{
-			return i;
+			return code;
 		}
 	}
 }

@@ -8,7 +8,7 @@ using javax.xml.bind.annotation.adapters;
 using org.quadenex.jargon.core.protovalues;
 using Xunit;
 
-public class JobTests
+public class LibraryTests
 {
 	private const string Connect = "http://schemas.microsoft.com/netservices/2010/10/servicebus/connect";
 	private const string Serialization = "http://schemas.microsoft.com/2003/10/Serialization/";
@@ -20,7 +20,7 @@ public class JobTests
 		return typeof(ObjectFactory).GetMethods().Where(m => m.Name.StartsWith("create")).ToArray();
 	}
 
-	// Jobs 1 and 4: every parameterless creator gives a fresh instance; every element
+	// Every parameterless creator gives a fresh instance; every element
 	// declaration names the element that its method returns, global and nil for a null value.
 	[Fact]
 	public void CreateMethodsAndElementDeclarations()
@@ -47,7 +47,7 @@ public class JobTests
 		}
 	}
 
-	// Job 2: filters and rule actions wrapped as their named elements in the connect namespace.
+	// Filters and rule actions wrapped as their named elements in the connect namespace.
 	[Fact]
 	public void FiltersAndRuleActionsWrapAsTheirElements()
 	{
@@ -71,7 +71,7 @@ public class JobTests
 		Assert.False(actionElement.isNil());
 	}
 
-	// Job 3: primitives are kept as given: no copy of a byte array, no range check.
+	// Primitives are kept as given: no copy of a byte array, no range check.
 	[Fact]
 	public void PrimitivesAreKeptAsGiven()
 	{
@@ -86,7 +86,7 @@ public class JobTests
 		Assert.Same(ClassLiteral<java.lang.Short>.Value, unsignedByte.getDeclaredType());
 	}
 
-	// Job 5: the adapter that createDateTime names converts the lexical form both ways.
+	// The adapter that createDateTime names converts the lexical form both ways.
 	[Fact]
 	public void DateTimeAdapterRoundTrips()
 	{
@@ -99,7 +99,7 @@ public class JobTests
 		Assert.Equal(lexical, adapter.marshal(calendar));
 	}
 
-	// Job 6: the static initialisation that rqw() triggers makes each entry with its code.
+	// The static initialisation that rqw() triggers makes each entry with its code.
 	[Fact]
 	public void ErrorEntriesGiveTheirCodes()
 	{
